@@ -75,7 +75,7 @@ class CRetrieveImageInfo: IDisposable
 	/// <summary>
 	/// Nothing to release; Dispose lets the object sit in a using block.
 	/// </summary>
-	protected virtual void Dispose(bool p)
+	protected virtual void Dispose(bool disposing)
 	{
 	
 	}

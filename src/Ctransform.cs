@@ -15,7 +15,7 @@ class Ctransform: IDisposable
 	public double origRatio;
 	public double reqRatio;
 	
-	protected virtual void Dispose(bool p)
+	protected virtual void Dispose(bool disposing)
 	{
 	
 	}
